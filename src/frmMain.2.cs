@@ -5,10 +5,6 @@ namespace MultiSample
 {
     public partial class frmMain : System.Windows.Forms.Form
     {
-        public frmMain()
-        {
-            InitializeComponent();
-        }
         /// <summary>
         /// Applies the panel and button layout for whichever dongle type is checked at load. The
         /// three blocks must stay identical to the matching CheckedChanged handlers, and if no
@@ -141,37 +137,37 @@ namespace MultiSample
             // these checks. Index -1 (no selection) leaves the box unchanged.
             if (cmbGetItem.SelectedIndex == 0)
             {
-                txtGetValue.Text = System.Convert.ToString(axTinyPlusCtrl1.GetTPlusData(EnumTPlusData.dGetDevice));
+                txtGetValue.Text = System.Convert.ToString(axTinyPlusCtrl1.GetTPlusData(EnumTPlusData.TYPLUS_SERIALNUMBER));
             }
 
             if (cmbGetItem.SelectedIndex == 1)
             {
-                txtGetValue.Text = System.Convert.ToString(axTinyPlusCtrl1.GetTPlusData(EnumTPlusData.dGetDescription));
+                txtGetValue.Text = System.Convert.ToString(axTinyPlusCtrl1.GetTPlusData(EnumTPlusData.TYPLUS_SPECIALID));
             }
 
             if (cmbGetItem.SelectedIndex == 2)
             {
-                txtGetValue.Text = System.Convert.ToString(axTinyPlusCtrl1.GetTPlusData(EnumTPlusData.dGetUserID));
+                txtGetValue.Text = System.Convert.ToString(axTinyPlusCtrl1.GetTPlusData(EnumTPlusData.TYPLUS_DATAPARTITION));
             }
 
             if (cmbGetItem.SelectedIndex == 3)
             {
-                txtGetValue.Text = System.Convert.ToString(axTinyPlusCtrl1.GetTPlusData(EnumTPlusData.dGetLicenseID));
+                txtGetValue.Text = System.Convert.ToString(axTinyPlusCtrl1.GetTPlusData(EnumTPlusData.TYPLUS_NTMAX));
             }
 
             if (cmbGetItem.SelectedIndex == 4)
             {
-                txtGetValue.Text = System.Convert.ToString(axTinyPlusCtrl1.GetTPlusData(EnumTPlusData.dGetReference));
+                txtGetValue.Text = System.Convert.ToString(axTinyPlusCtrl1.GetTPlusData(EnumTPlusData.TYPLUS_NT));
             }
 
             if (cmbGetItem.SelectedIndex == 5)
             {
-                txtGetValue.Text = System.Convert.ToString(axTinyPlusCtrl1.GetTPlusData(EnumTPlusData.dGetLPTNumber));
+                txtGetValue.Text = System.Convert.ToString(axTinyPlusCtrl1.GetTPlusData(EnumTPlusData.TYPLUS_COUNTER));
             }
 
             if (cmbGetItem.SelectedIndex == 6)
             {
-                txtGetValue.Text = System.Convert.ToString(axTinyPlusCtrl1.GetTPlusData(EnumTPlusData.dGetUSBNumber));
+                txtGetValue.Text = System.Convert.ToString(axTinyPlusCtrl1.GetTPlusData(EnumTPlusData.TYPLUS_TIMER));
             }
         }
 
@@ -182,17 +178,17 @@ namespace MultiSample
             // btnSet_Click.
             if (cmbSetItem.SelectedIndex == 0)
             {
-                txtSetValue.Text = System.Convert.ToString(axTinyPlusCtrl1.GetTPlusData(EnumTPlusData.dSetDescription));
+                txtSetValue.Text = System.Convert.ToString(axTinyPlusCtrl1.GetTPlusData(EnumTPlusData.TYPLUS_DATAPARTITION));
             }
 
             if (cmbSetItem.SelectedIndex == 1)
             {
-                txtSetValue.Text = System.Convert.ToString(axTinyPlusCtrl1.GetTPlusData(EnumTPlusData.dSetLPTNumber));
+                txtSetValue.Text = System.Convert.ToString(axTinyPlusCtrl1.GetTPlusData(EnumTPlusData.TYPLUS_COUNTER));
             }
 
             if (cmbSetItem.SelectedIndex == 2)
             {
-                txtSetValue.Text = System.Convert.ToString(axTinyPlusCtrl1.GetTPlusData(EnumTPlusData.dSetUSBNumber));
+                txtSetValue.Text = System.Convert.ToString(axTinyPlusCtrl1.GetTPlusData(EnumTPlusData.TYPLUS_TIMER));
             }
         }
 
@@ -202,7 +198,7 @@ namespace MultiSample
             // cmbSetItem_SelectedIndexChanged. With no selection (-1), nothing is written.
             if (cmbSetItem.SelectedIndex == 0)
             {
-                axTinyPlusCtrl1.SetTPlusData(EnumTPlusData.dSetDescription, txtSetValue.Text);
+                axTinyPlusCtrl1.SetTPlusData(EnumTPlusData.TYPLUS_DATAPARTITION, txtSetValue.Text);
             }
 
             if (cmbSetItem.SelectedIndex == 1)
@@ -210,14 +206,42 @@ namespace MultiSample
                 // Convert.ToInt32 throws FormatException on empty or non-numeric text and
                 // OverflowException outside the Int32 range. Nothing here catches either, so bad
                 // input ends the click with an unhandled exception.
-                axTinyPlusCtrl1.SetTPlusData(EnumTPlusData.dSetLPTNumber, System.Convert.ToInt32(txtSetValue.Text));
+                axTinyPlusCtrl1.SetTPlusData(EnumTPlusData.TYPLUS_COUNTER, System.Convert.ToInt32(txtSetValue.Text));
             }
 
             if (cmbSetItem.SelectedIndex == 2)
             {
-                // Takes the same integer parse as the LPT branch, with the same exceptions on
+                // Takes the same integer parse as the Counter branch, with the same exceptions on
                 // empty, non-numeric or out-of-range text.
-                axTinyPlusCtrl1.SetTPlusData(EnumTPlusData.dSetUSBNumber, System.Convert.ToInt32(txtSetValue.Text));
+                axTinyPlusCtrl1.SetTPlusData(EnumTPlusData.TYPLUS_TIMER, System.Convert.ToInt32(txtSetValue.Text));
+            }
+        }
+
+        /// <summary>
+        /// The request that Get Query sends to the connected Tiny +.
+        /// </summary>
+        private const string QueryRequest = "MultiSample";
+
+        private void btnQuery_Click(object sender, EventArgs e)
+        {
+            ShowQuery(grbGet, grbSet, lblQuery);
+        }
+
+        /// <summary>
+        /// Shows the lock's answer to QueryRequest on lbl, or the error code through ErrorShowPlus.
+        /// </summary>
+        private void ShowQuery(System.Windows.Forms.GroupBox grb1, System.Windows.Forms.GroupBox grb2, System.Windows.Forms.Label lbl)
+        {
+            string lStrAnswer = axTinyPlusCtrl1.GetTPlusQuery(QueryRequest);
+            string lStrError = System.Convert.ToString(axTinyPlusCtrl1.GetTPlusErrorCode());
+            if (lStrError == "0")
+            {
+                lbl.Text = lStrAnswer;
+                lbl.ForeColor = System.Drawing.SystemColors.ControlText;
+            }
+            else
+            {
+                ErrorShowPlus(grb1, grb2, lStrError, lbl);
             }
         }
 

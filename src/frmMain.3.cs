@@ -300,6 +300,11 @@ namespace MultiSample
             QueryServerPlus();
         }
 
+        private void QueryServerPlus()
+        {
+            ShowQuery(grbGetServer, grbSetServer, lblQueryServer);
+        }
+
 
     }
 }
