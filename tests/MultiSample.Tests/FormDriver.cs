@@ -1,0 +1,120 @@
+using System;
+using System.Drawing;
+using System.Windows.Forms;
+using MultiSample;
+using TINYLib;
+using Xunit;
+
+// The plugged-in locks are shared state: the tests run one at a time.
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
+
+/// <summary>
+/// Shows frmMain as Program creates it and drives it as a user does: fills boxes, clicks buttons,
+/// picks combo items and reads labels. Disposing it unplugs the locks the test plugged in.
+/// </summary>
+public sealed class FormDriver : IDisposable
+{
+    public readonly frmMain Form;
+
+    public FormDriver()
+    {
+        Form = new frmMain();
+        Form.Show();
+    }
+
+    public T Find<T>(string name) where T : Control
+    {
+        return (T)Form.Controls.Find(name, true)[0];
+    }
+
+    public void Type(string box, string text)
+    {
+        TextBox control = Find<TextBox>(box);
+        Assert.True(control.Visible && control.Enabled, box + " can't be typed in");
+        control.Text = text;
+    }
+
+    public void Click(string button)
+    {
+        Button control = Find<Button>(button);
+        Assert.True(control.Visible && control.Enabled, button + " can't be clicked");
+        control.PerformClick();
+    }
+
+    public void Pick(string combo, int index)
+    {
+        ComboBox control = Find<ComboBox>(combo);
+        Assert.True(control.Visible && control.Enabled, combo + " can't be picked");
+        control.SelectedIndex = -1;
+        control.SelectedIndex = index;
+    }
+
+    public void Choose(string radioButton)
+    {
+        Find<RadioButton>(radioButton).Checked = true;
+    }
+
+    public void ShowTab(string page)
+    {
+        Find<TabControl>("tbcntrlMain").SelectedTab = Find<TabPage>(page);
+    }
+
+    public string Text(string name)
+    {
+        return Find<Control>(name).Text;
+    }
+
+    public bool Enabled(string name)
+    {
+        return Find<Control>(name).Enabled;
+    }
+
+    /// <summary>Asserts that an error label shows code, in green for 0 and red for the others.</summary>
+    public void AssertCode(string label, int code)
+    {
+        Label control = Find<Label>(label);
+        Assert.StartsWith(code + " ", control.Text);
+        Assert.Equal(code == 0 ? Color.Green : Color.Red, control.ForeColor);
+    }
+
+    public void Dispose()
+    {
+        foreach (Form owned in Form.OwnedForms)
+        {
+            owned.Close();
+        }
+        Form.Close();
+        Form.Dispose();
+        Unplug();
+    }
+
+    private static void Unplug()
+    {
+        PluggedLocks.Tiny.Clear();
+        PluggedLocks.TinyHID.Clear();
+        PluggedLocks.TinyPlus.Clear();
+    }
+
+    /// <summary>Plugs a simulated lock into the stand-in; tag makes its values its own.</summary>
+    public static SimulatedLock PlugIn(System.Collections.Generic.List<SimulatedLock> locks, string tag)
+    {
+        SimulatedLock plugged = new SimulatedLock
+        {
+            SerialNumber = "SN-" + tag,
+            SpecialID = "ID-" + tag,
+            Data = "data of " + tag,
+            NTUserMax = 10,
+            NTUser = 3,
+            Counter = 42,
+            Timer = 365,
+            UserKey = "user-key",
+            ReadKey = "read-key",
+            ReadWriteKey = "rw-key",
+            SafeKey1 = "safe-1",
+            SafeKey2 = "safe-2",
+            QueryKey = "query-" + tag
+        };
+        locks.Add(plugged);
+        return plugged;
+    }
+}

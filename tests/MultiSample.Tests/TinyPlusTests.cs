@@ -1,0 +1,162 @@
+using TINYLib;
+using Xunit;
+
+/// <summary>Jobs 1-7: the lock-type switch and the Single tab's Tiny + panel.</summary>
+public class TinyPlusTests
+{
+    private static readonly string[] Items = { "SN-A", "ID-A", "data of A", "10", "3", "42", "365" };
+
+    private static FormDriver ConnectedTinyPlus(string userKey = "rw-key")
+    {
+        FormDriver window = new FormDriver();
+        window.Type("txtSafe1", "safe-1");
+        window.Type("txtSafe2", "safe-2");
+        window.Type("txtUserKeyP", userKey);
+        window.Click("btnConnectP");
+        return window;
+    }
+
+    [Fact]
+    public void LockTypeShowsItsPanelsAndServerButtons()
+    {
+        using (FormDriver window = new FormDriver())
+        {
+            // Single panels, then Network panels and server buttons, shown or enabled per type.
+            string[] single = { "pnlTinyP", "pnlTHID", "pnlT" };
+            string[] network = { "pnlServerPlus", "pnlServerHID", "btnGetQueryServer", "btnGetErrorServer", "btnDisconnectServer" };
+            var types = new[]
+            {
+                new { Type = "rdbHID", Single = "010", Network = "01011" },
+                new { Type = "rdbTiny", Single = "001", Network = "01000" },
+                new { Type = "rdbTinyP", Single = "100", Network = "10111" },
+            };
+            // At start Tiny + is checked and the form's Load lays it out.
+            for (int i = -1; i < types.Length; i++)
+            {
+                var type = types[i < 0 ? 2 : i];
+                window.Choose(type.Type);
+                window.ShowTab("tbpSingle");
+                for (int c = 0; c < single.Length; c++)
+                {
+                    Assert.Equal(type.Single[c] == '1', window.Find<System.Windows.Forms.Control>(single[c]).Visible);
+                }
+                window.ShowTab("tbpNtwork");
+                for (int c = 0; c < network.Length; c++)
+                {
+                    System.Windows.Forms.Control control = window.Find<System.Windows.Forms.Control>(network[c]);
+                    Assert.Equal(type.Network[c] == '1', c < 2 ? control.Visible : control.Enabled);
+                }
+            }
+        }
+    }
+
+    [Fact]
+    public void ConnectFindsThePluggedInLock()
+    {
+        FormDriver.PlugIn(PluggedLocks.TinyPlus, "A");
+        using (FormDriver window = ConnectedTinyPlus())
+        {
+            Assert.False(window.Enabled("grbGet"));
+            window.Click("btnGetError");
+            window.AssertCode("lblErrorP1", 0);
+            Assert.True(window.Enabled("grbGet"));
+            Assert.True(window.Enabled("grbSet"));
+        }
+    }
+
+    [Fact]
+    public void FindNextConnectsTheNextLockWithTheSameKeys()
+    {
+        FormDriver.PlugIn(PluggedLocks.TinyPlus, "A");
+        FormDriver.PlugIn(PluggedLocks.TinyPlus, "B");
+        using (FormDriver window = ConnectedTinyPlus())
+        {
+            window.Click("btnGetError");
+            window.Click("btnFindNextP");
+            window.Click("btnGetErrorNext");
+            window.AssertCode("lblErrorP2", 0);
+            window.Pick("cmbGetItem", 0);
+            Assert.Equal("SN-B", window.Text("txtGetValue"));
+
+            window.Click("btnFindNextP");
+            window.Click("btnGetErrorNext");
+            window.AssertCode("lblErrorP2", 1);
+        }
+    }
+
+    [Fact]
+    public void GetShowsEachItemOfTheLock()
+    {
+        FormDriver.PlugIn(PluggedLocks.TinyPlus, "A");
+        using (FormDriver window = ConnectedTinyPlus("read-key"))
+        {
+            window.Click("btnGetError");
+            for (int i = 0; i < Items.Length; i++)
+            {
+                window.Pick("cmbGetItem", i);
+                Assert.Equal(Items[i], window.Text("txtGetValue"));
+            }
+        }
+    }
+
+    [Fact]
+    public void SetWritesDataCounterAndTimer()
+    {
+        SimulatedLock plugged = FormDriver.PlugIn(PluggedLocks.TinyPlus, "A");
+        using (FormDriver window = ConnectedTinyPlus())
+        {
+            window.Click("btnGetError");
+            string[] preloaded = { "data of A", "42", "365" };
+            string[] written = { "new data", "43", "366" };
+            for (int i = 0; i < written.Length; i++)
+            {
+                window.Pick("cmbSetItem", i);
+                Assert.Equal(preloaded[i], window.Text("txtSetValue"));
+                window.Type("txtSetValue", written[i]);
+                window.Click("btnSet");
+                window.Pick("cmbGetItem", i == 0 ? 2 : i + 4);
+                Assert.Equal(written[i], window.Text("txtGetValue"));
+            }
+            Assert.Equal("new data", plugged.Data);
+            Assert.Equal(43, plugged.Counter);
+            Assert.Equal(366, plugged.Timer);
+        }
+    }
+
+    [Fact]
+    public void GetQueryShowsTheLocksAnswerOrItsError()
+    {
+        FormDriver.PlugIn(PluggedLocks.TinyPlus, "A");
+        FormDriver.PlugIn(PluggedLocks.TinyPlus, "B");
+        using (FormDriver window = ConnectedTinyPlus())
+        {
+            window.Click("btnQuery");
+            string answerA = window.Text("lblQuery");
+            Assert.Matches("^[0-9A-F]{20}$", answerA);
+
+            window.Click("btnFindNextP");
+            window.Click("btnQuery");
+            Assert.Matches("^[0-9A-F]{20}$", window.Text("lblQuery"));
+            Assert.NotEqual(answerA, window.Text("lblQuery"));
+
+            window.Click("button4");
+            window.Click("btnQuery");
+            window.AssertCode("lblQuery", 1);
+        }
+    }
+
+    [Fact]
+    public void DisconnectLeavesNoLockToRead()
+    {
+        FormDriver.PlugIn(PluggedLocks.TinyPlus, "A");
+        using (FormDriver window = ConnectedTinyPlus())
+        {
+            window.Click("btnGetError");
+            window.Click("button4");
+            window.Pick("cmbGetItem", 0);
+            Assert.Equal("", window.Text("txtGetValue"));
+            window.Click("btnGetError");
+            window.AssertCode("lblErrorP1", 1);
+        }
+    }
+}
