@@ -238,8 +238,8 @@ namespace MultiSample
         }
 
         /// <summary>
-        /// The item order in cmbGetServer puts NT before NTMax, unlike the other Get combos. Index
-        /// 3 is NT and index 4 is NTMax here.
+        /// Each index must match the item order in cmbGetServer: index 3 is NTMax and index 4 is NT,
+        /// as in the other Get combos.
         /// </summary>
         private void cmbGetServer_SelectedIndexChanged(object sender, EventArgs e)
         {
@@ -251,9 +251,9 @@ namespace MultiSample
             if (cmbGetServer.SelectedIndex == 2)
                 txtGetValueServer.Text = Convert.ToString(axTinyPlusCtrl1.GetTPlusData(TINYLib.EnumTPlusData.TYPLUS_DATAPARTITION ));
             if (cmbGetServer.SelectedIndex == 3)
-                txtGetValueServer.Text = Convert.ToString(axTinyPlusCtrl1.GetTPlusData(TINYLib.EnumTPlusData.TYPLUS_NT  ));
-            if (cmbGetServer.SelectedIndex == 4)
                 txtGetValueServer.Text = Convert.ToString(axTinyPlusCtrl1.GetTPlusData(TINYLib.EnumTPlusData.TYPLUS_NTMAX   ));
+            if (cmbGetServer.SelectedIndex == 4)
+                txtGetValueServer.Text = Convert.ToString(axTinyPlusCtrl1.GetTPlusData(TINYLib.EnumTPlusData.TYPLUS_NT  ));
             if (cmbGetServer.SelectedIndex == 5)
                 txtGetValueServer.Text = Convert.ToString(axTinyPlusCtrl1.GetTPlusData(TINYLib.EnumTPlusData.TYPLUS_COUNTER  ));
             if (cmbGetServer.SelectedIndex == 6)

@@ -8,7 +8,7 @@ namespace MultiSample
     {
         private void btnServerIPT_Click(object sender, EventArgs e)
         {
-            axTiny1.ServerIP = txtServerIPP.Text;
+            axTiny1.ServerIP = txtServerIPT.Text;
         }
 
         private void btnNetworkInit_Click(object sender, EventArgs e)

@@ -22,6 +22,29 @@ public sealed class FormDriver : IDisposable
         Form.Show();
     }
 
+    /// <summary>The items of the lock PlugIn(locks, "A") plugs in, in the order of the Get combos.</summary>
+    public static readonly string[] Items = { "SN-A", "ID-A", "data of A", "10", "3", "42", "365" };
+
+    /// <summary>Connects the Tiny + panel's control to a plugged-in Tiny + through the Single tab.</summary>
+    public FormDriver ConnectTinyPlus(string userKey = "rw-key")
+    {
+        Type("txtSafe1", "safe-1");
+        Type("txtSafe2", "safe-2");
+        Type("txtUserKeyP", userKey);
+        Click("btnConnectP");
+        return this;
+    }
+
+    /// <summary>Connects axTiny1 to a plugged-in Tiny through the Single tab: Initialize, then Set User Key.</summary>
+    public FormDriver ConnectTiny()
+    {
+        Choose("rdbTiny");
+        Click("btnInitialize");
+        Type("txtUserKeyT", "user-key");
+        Click("btnSetKeyT");
+        return this;
+    }
+
     public T Find<T>(string name) where T : Control
     {
         return (T)Form.Controls.Find(name, true)[0];

@@ -4,18 +4,6 @@ using Xunit;
 /// <summary>Jobs 1-7: the lock-type switch and the Single tab's Tiny + panel.</summary>
 public class TinyPlusTests
 {
-    private static readonly string[] Items = { "SN-A", "ID-A", "data of A", "10", "3", "42", "365" };
-
-    private static FormDriver ConnectedTinyPlus(string userKey = "rw-key")
-    {
-        FormDriver window = new FormDriver();
-        window.Type("txtSafe1", "safe-1");
-        window.Type("txtSafe2", "safe-2");
-        window.Type("txtUserKeyP", userKey);
-        window.Click("btnConnectP");
-        return window;
-    }
-
     [Fact]
     public void LockTypeShowsItsPanelsAndServerButtons()
     {
@@ -54,7 +42,7 @@ public class TinyPlusTests
     public void ConnectFindsThePluggedInLock()
     {
         FormDriver.PlugIn(PluggedLocks.TinyPlus, "A");
-        using (FormDriver window = ConnectedTinyPlus())
+        using (FormDriver window = new FormDriver().ConnectTinyPlus())
         {
             Assert.False(window.Enabled("grbGet"));
             window.Click("btnGetError");
@@ -69,7 +57,7 @@ public class TinyPlusTests
     {
         FormDriver.PlugIn(PluggedLocks.TinyPlus, "A");
         FormDriver.PlugIn(PluggedLocks.TinyPlus, "B");
-        using (FormDriver window = ConnectedTinyPlus())
+        using (FormDriver window = new FormDriver().ConnectTinyPlus())
         {
             window.Click("btnGetError");
             window.Click("btnFindNextP");
@@ -88,13 +76,13 @@ public class TinyPlusTests
     public void GetShowsEachItemOfTheLock()
     {
         FormDriver.PlugIn(PluggedLocks.TinyPlus, "A");
-        using (FormDriver window = ConnectedTinyPlus("read-key"))
+        using (FormDriver window = new FormDriver().ConnectTinyPlus("read-key"))
         {
             window.Click("btnGetError");
-            for (int i = 0; i < Items.Length; i++)
+            for (int i = 0; i < FormDriver.Items.Length; i++)
             {
                 window.Pick("cmbGetItem", i);
-                Assert.Equal(Items[i], window.Text("txtGetValue"));
+                Assert.Equal(FormDriver.Items[i], window.Text("txtGetValue"));
             }
         }
     }
@@ -103,7 +91,7 @@ public class TinyPlusTests
     public void SetWritesDataCounterAndTimer()
     {
         SimulatedLock plugged = FormDriver.PlugIn(PluggedLocks.TinyPlus, "A");
-        using (FormDriver window = ConnectedTinyPlus())
+        using (FormDriver window = new FormDriver().ConnectTinyPlus())
         {
             window.Click("btnGetError");
             string[] preloaded = { "data of A", "42", "365" };
@@ -128,7 +116,7 @@ public class TinyPlusTests
     {
         FormDriver.PlugIn(PluggedLocks.TinyPlus, "A");
         FormDriver.PlugIn(PluggedLocks.TinyPlus, "B");
-        using (FormDriver window = ConnectedTinyPlus())
+        using (FormDriver window = new FormDriver().ConnectTinyPlus())
         {
             window.Click("btnQuery");
             string answerA = window.Text("lblQuery");
@@ -149,7 +137,7 @@ public class TinyPlusTests
     public void DisconnectLeavesNoLockToRead()
     {
         FormDriver.PlugIn(PluggedLocks.TinyPlus, "A");
-        using (FormDriver window = ConnectedTinyPlus())
+        using (FormDriver window = new FormDriver().ConnectTinyPlus())
         {
             window.Click("btnGetError");
             window.Click("button4");

@@ -1,0 +1,176 @@
+using TINYLib;
+using Xunit;
+
+/// <summary>
+/// Jobs 18-28: the Network tab. The lock-server stand-in refuses; the Get, Set, Get Query and
+/// Disconnect jobs run on a lock connected through the Single tab with the same control.
+/// </summary>
+public class NetworkTests
+{
+    private static FormDriver TinyPlusOnNetworkTab()
+    {
+        FormDriver.PlugIn(PluggedLocks.TinyPlus, "A");
+        FormDriver window = new FormDriver().ConnectTinyPlus();
+        window.ShowTab("tbpNtwork");
+        window.Click("btnGetErrorServer");
+        window.AssertCode("lblErrorServerP", 0);
+        return window;
+    }
+
+    private static FormDriver TinyOnNetworkTab()
+    {
+        FormDriver.PlugIn(PluggedLocks.Tiny, "A");
+        FormDriver window = new FormDriver().ConnectTiny();
+        window.ShowTab("tbpNtwork");
+        window.Click("btnErrorT1");
+        window.AssertCode("lblErrorServerT1", 0);
+        return window;
+    }
+
+    [Fact]
+    public void TinyPlusConnectIsRefusedByTheServer()
+    {
+        using (FormDriver window = new FormDriver())
+        {
+            window.ShowTab("tbpNtwork");
+            window.Type("txtUserKeyServerP", "rw-key");
+            string[] addresses = { "127.0.0.1", "abc" };
+            int[] codes = { 6, 5 };
+            for (int i = 0; i < addresses.Length; i++)
+            {
+                window.Type("txtServerIPP", addresses[i]);
+                window.Click("btnConnectServer");
+                window.Click("btnGetErrorServer");
+                window.AssertCode("lblErrorServerP", codes[i]);
+                Assert.False(window.Enabled("grbGetServer"));
+                Assert.False(window.Enabled("grbSetServer"));
+            }
+        }
+    }
+
+    [Fact]
+    public void TinyPlusGetShowsEachItem()
+    {
+        using (FormDriver window = TinyPlusOnNetworkTab())
+        {
+            for (int i = 0; i < FormDriver.Items.Length; i++)
+            {
+                window.Pick("cmbGetServer", i);
+                Assert.Equal(FormDriver.Items[i], window.Text("txtGetValueServer"));
+            }
+        }
+    }
+
+    [Fact]
+    public void TinyPlusSetWritesDataCounterAndTimer()
+    {
+        using (FormDriver window = TinyPlusOnNetworkTab())
+        {
+            string[] preloaded = { "data of A", "42", "365" };
+            string[] written = { "server data", "44", "367" };
+            for (int i = 0; i < written.Length; i++)
+            {
+                window.Pick("cmbSetServer", i);
+                Assert.Equal(preloaded[i], window.Text("txtSetValueServer"));
+                window.Type("txtSetValueServer", written[i]);
+                window.Click("btnSetServer");
+                window.Pick("cmbGetServer", i == 0 ? 2 : i + 4);
+                Assert.Equal(written[i], window.Text("txtGetValueServer"));
+            }
+        }
+    }
+
+    [Fact]
+    public void TinyPlusGetQueryShowsTheLocksAnswer()
+    {
+        using (FormDriver window = TinyPlusOnNetworkTab())
+        {
+            window.Click("btnGetQueryServer");
+            Assert.Matches("^[0-9A-F]{20}$", window.Text("lblQueryServer"));
+        }
+    }
+
+    [Fact]
+    public void TinyPlusDisconnectLeavesNoLockToRead()
+    {
+        using (FormDriver window = TinyPlusOnNetworkTab())
+        {
+            window.Click("btnDisconnectServer");
+            window.Pick("cmbGetServer", 0);
+            Assert.Equal("", window.Text("txtGetValueServer"));
+            window.Click("btnGetErrorServer");
+            window.AssertCode("lblErrorServerP", 1);
+        }
+    }
+
+    [Fact]
+    public void TinyNetworkInitUsesTheServerIPBesideItsButton()
+    {
+        using (FormDriver window = new FormDriver())
+        {
+            window.Choose("rdbTiny");
+            window.ShowTab("tbpNtwork");
+            window.Type("txtServerIPT", "127.0.0.1");
+            window.Click("btnServerIPT");
+            window.Click("btnNetworkInit");
+            window.Click("btnErrorT1");
+            window.AssertCode("lblErrorServerT1", 6);
+            Assert.False(window.Enabled("grbGetServerT"));
+        }
+    }
+
+    [Fact]
+    public void TinySetUserKeyUnlocksTheLock()
+    {
+        FormDriver.PlugIn(PluggedLocks.Tiny, "A");
+        using (FormDriver window = new FormDriver())
+        {
+            window.Choose("rdbTiny");
+            window.Click("btnInitialize");
+            window.ShowTab("tbpNtwork");
+            window.Type("txtUserKeyServerT", "user-key");
+            window.Click("btnUserKeyServerT");
+            window.Click("btnErrorTServer");
+            window.AssertCode("lblErrorServerT2", 0);
+            Assert.True(window.Enabled("grbGetServerT"));
+            Assert.True(window.Enabled("grbSetServerT"));
+        }
+    }
+
+    [Fact]
+    public void TinyShowInfoOpensTheLocksInfoWindow()
+    {
+        using (FormDriver window = TinyOnNetworkTab())
+        {
+            window.Click("btnShowInfoServer");
+            Assert.Contains("SN-A", Assert.Single(window.Form.OwnedForms).Controls[0].Text);
+        }
+    }
+
+    [Fact]
+    public void TinyGetShowsEachItem()
+    {
+        using (FormDriver window = TinyOnNetworkTab())
+        {
+            for (int i = 0; i < FormDriver.Items.Length; i++)
+            {
+                window.Pick("cmbGetServerT", i);
+                Assert.Equal(FormDriver.Items[i], window.Text("txtGetValueServerT"));
+            }
+        }
+    }
+
+    [Fact]
+    public void TinySetWritesData()
+    {
+        using (FormDriver window = TinyOnNetworkTab())
+        {
+            window.Pick("cmbSetServerT", 0);
+            Assert.Equal("data of A", window.Text("txtSetValueServerT"));
+            window.Type("txtSetValueServerT", "tiny server data");
+            window.Click("btnSetServerT");
+            window.Pick("cmbGetServerT", 2);
+            Assert.Equal("tiny server data", window.Text("txtGetValueServerT"));
+        }
+    }
+}
