@@ -92,6 +92,33 @@ public sealed class FormDriver : IDisposable
         return Find<Control>(name).Enabled;
     }
 
+    /// <summary>Picks each item of a Get combo and asserts that the box shows that item of the lock "A".</summary>
+    public void AssertGetShowsEachItem(string getCombo, string getBox)
+    {
+        for (int i = 0; i < Items.Length; i++)
+        {
+            Pick(getCombo, i);
+            Assert.Equal(Items[i], Text(getBox));
+        }
+    }
+
+    /// <summary>
+    /// Picks Data, Counter and Timer in a Set combo, asserts that the box is preloaded with the lock
+    /// "A"'s value, writes the written value through the Set button and reads it back through the Get combo.
+    /// </summary>
+    public void AssertSetWrites(string setCombo, string setBox, string setButton, string getCombo, string getBox, params string[] written)
+    {
+        for (int i = 0; i < written.Length; i++)
+        {
+            Pick(setCombo, i);
+            Assert.Equal(Items[i == 0 ? 2 : i + 4], Text(setBox));
+            Type(setBox, written[i]);
+            Click(setButton);
+            Pick(getCombo, i == 0 ? 2 : i + 4);
+            Assert.Equal(written[i], Text(getBox));
+        }
+    }
+
     /// <summary>Asserts that an error label shows code, in green for 0 and red for the others.</summary>
     public void AssertCode(string label, int code)
     {

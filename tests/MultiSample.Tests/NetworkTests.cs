@@ -53,11 +53,7 @@ public class NetworkTests
     {
         using (FormDriver window = TinyPlusOnNetworkTab())
         {
-            for (int i = 0; i < FormDriver.Items.Length; i++)
-            {
-                window.Pick("cmbGetServer", i);
-                Assert.Equal(FormDriver.Items[i], window.Text("txtGetValueServer"));
-            }
+            window.AssertGetShowsEachItem("cmbGetServer", "txtGetValueServer");
         }
     }
 
@@ -66,17 +62,7 @@ public class NetworkTests
     {
         using (FormDriver window = TinyPlusOnNetworkTab())
         {
-            string[] preloaded = { "data of A", "42", "365" };
-            string[] written = { "server data", "44", "367" };
-            for (int i = 0; i < written.Length; i++)
-            {
-                window.Pick("cmbSetServer", i);
-                Assert.Equal(preloaded[i], window.Text("txtSetValueServer"));
-                window.Type("txtSetValueServer", written[i]);
-                window.Click("btnSetServer");
-                window.Pick("cmbGetServer", i == 0 ? 2 : i + 4);
-                Assert.Equal(written[i], window.Text("txtGetValueServer"));
-            }
+            window.AssertSetWrites("cmbSetServer", "txtSetValueServer", "btnSetServer", "cmbGetServer", "txtGetValueServer", "server data", "44", "367");
         }
     }
 
@@ -152,11 +138,7 @@ public class NetworkTests
     {
         using (FormDriver window = TinyOnNetworkTab())
         {
-            for (int i = 0; i < FormDriver.Items.Length; i++)
-            {
-                window.Pick("cmbGetServerT", i);
-                Assert.Equal(FormDriver.Items[i], window.Text("txtGetValueServerT"));
-            }
+            window.AssertGetShowsEachItem("cmbGetServerT", "txtGetValueServerT");
         }
     }
 
@@ -165,12 +147,7 @@ public class NetworkTests
     {
         using (FormDriver window = TinyOnNetworkTab())
         {
-            window.Pick("cmbSetServerT", 0);
-            Assert.Equal("data of A", window.Text("txtSetValueServerT"));
-            window.Type("txtSetValueServerT", "tiny server data");
-            window.Click("btnSetServerT");
-            window.Pick("cmbGetServerT", 2);
-            Assert.Equal("tiny server data", window.Text("txtGetValueServerT"));
+            window.AssertSetWrites("cmbSetServerT", "txtSetValueServerT", "btnSetServerT", "cmbGetServerT", "txtGetValueServerT", "tiny server data");
         }
     }
 }

@@ -59,11 +59,7 @@ public class SingleTests
         FormDriver.PlugIn(PluggedLocks.TinyHID, "A");
         using (FormDriver window = ConnectedHID())
         {
-            for (int i = 0; i < FormDriver.Items.Length; i++)
-            {
-                window.Pick("cmbGetHID", i);
-                Assert.Equal(FormDriver.Items[i], window.Text("txtGetValueHID"));
-            }
+            window.AssertGetShowsEachItem("cmbGetHID", "txtGetValueHID");
         }
     }
 
@@ -73,17 +69,7 @@ public class SingleTests
         SimulatedLock plugged = FormDriver.PlugIn(PluggedLocks.TinyHID, "A");
         using (FormDriver window = ConnectedHID())
         {
-            string[] preloaded = { "data of A", "42", "365" };
-            string[] written = { "hid data", "45", "368" };
-            for (int i = 0; i < written.Length; i++)
-            {
-                window.Pick("cmbSetHID", i);
-                Assert.Equal(preloaded[i], window.Text("txtSetValueHID"));
-                window.Type("txtSetValueHID", written[i]);
-                window.Click("btnSetHID");
-                window.Pick("cmbGetHID", i == 0 ? 2 : i + 4);
-                Assert.Equal(written[i], window.Text("txtGetValueHID"));
-            }
+            window.AssertSetWrites("cmbSetHID", "txtSetValueHID", "btnSetHID", "cmbGetHID", "txtGetValueHID", "hid data", "45", "368");
             Assert.Equal(45, plugged.Counter);
         }
     }
@@ -150,11 +136,7 @@ public class SingleTests
         FormDriver.PlugIn(PluggedLocks.Tiny, "A");
         using (FormDriver window = ConnectedTiny())
         {
-            for (int i = 0; i < FormDriver.Items.Length; i++)
-            {
-                window.Pick("cmbGetT", i);
-                Assert.Equal(FormDriver.Items[i], window.Text("txtGetValueT"));
-            }
+            window.AssertGetShowsEachItem("cmbGetT", "txtGetValueT");
         }
     }
 
@@ -164,12 +146,7 @@ public class SingleTests
         SimulatedLock plugged = FormDriver.PlugIn(PluggedLocks.Tiny, "A");
         using (FormDriver window = ConnectedTiny())
         {
-            window.Pick("cmbSetT", 0);
-            Assert.Equal("data of A", window.Text("txtSetValueT"));
-            window.Type("txtSetValueT", "tiny data");
-            window.Click("btnSetT");
-            window.Pick("cmbGetT", 2);
-            Assert.Equal("tiny data", window.Text("txtGetValueT"));
+            window.AssertSetWrites("cmbSetT", "txtSetValueT", "btnSetT", "cmbGetT", "txtGetValueT", "tiny data");
             Assert.Equal("tiny data", plugged.Data);
         }
     }

@@ -79,11 +79,7 @@ public class TinyPlusTests
         using (FormDriver window = new FormDriver().ConnectTinyPlus("read-key"))
         {
             window.Click("btnGetError");
-            for (int i = 0; i < FormDriver.Items.Length; i++)
-            {
-                window.Pick("cmbGetItem", i);
-                Assert.Equal(FormDriver.Items[i], window.Text("txtGetValue"));
-            }
+            window.AssertGetShowsEachItem("cmbGetItem", "txtGetValue");
         }
     }
 
@@ -94,17 +90,7 @@ public class TinyPlusTests
         using (FormDriver window = new FormDriver().ConnectTinyPlus())
         {
             window.Click("btnGetError");
-            string[] preloaded = { "data of A", "42", "365" };
-            string[] written = { "new data", "43", "366" };
-            for (int i = 0; i < written.Length; i++)
-            {
-                window.Pick("cmbSetItem", i);
-                Assert.Equal(preloaded[i], window.Text("txtSetValue"));
-                window.Type("txtSetValue", written[i]);
-                window.Click("btnSet");
-                window.Pick("cmbGetItem", i == 0 ? 2 : i + 4);
-                Assert.Equal(written[i], window.Text("txtGetValue"));
-            }
+            window.AssertSetWrites("cmbSetItem", "txtSetValue", "btnSet", "cmbGetItem", "txtGetValue", "new data", "43", "366");
             Assert.Equal("new data", plugged.Data);
             Assert.Equal(43, plugged.Counter);
             Assert.Equal(366, plugged.Timer);
