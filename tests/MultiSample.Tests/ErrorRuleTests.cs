@@ -90,12 +90,8 @@ public class ErrorRuleTests
     public void CounterIsWrittenThroughConvertToInt32()
     {
         SimulatedLock plugged = FormDriver.PlugIn(PluggedLocks.TinyHID, "A");
-        using (FormDriver window = new FormDriver())
+        using (FormDriver window = new FormDriver().ConnectHID())
         {
-            window.Choose("rdbHID");
-            window.Type("txtKey", "user-key");
-            window.Click("btnConnectHID");
-            window.Click("btnGetErrorH");
             window.Pick("cmbSetHID", 1);
             window.Type("txtSetValueHID", "12x");
             Assert.Throws<FormatException>(() => window.Click("btnSetHID"));

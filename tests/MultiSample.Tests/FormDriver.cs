@@ -35,6 +35,16 @@ public sealed class FormDriver : IDisposable
         return this;
     }
 
+    /// <summary>Connects axTiny1 to a plugged-in Tiny HID through the Single tab, then clicks its Get Tiny Error.</summary>
+    public FormDriver ConnectHID()
+    {
+        Choose("rdbHID");
+        Type("txtKey", "user-key");
+        Click("btnConnectHID");
+        Click("btnGetErrorH");
+        return this;
+    }
+
     /// <summary>Connects axTiny1 to a plugged-in Tiny through the Single tab: Initialize, then Set User Key.</summary>
     public FormDriver ConnectTiny()
     {

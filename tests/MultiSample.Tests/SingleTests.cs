@@ -4,16 +4,6 @@ using Xunit;
 /// <summary>Jobs 8-17: the Single tab's HID and Tiny panels.</summary>
 public class SingleTests
 {
-    private static FormDriver ConnectedHID()
-    {
-        FormDriver window = new FormDriver();
-        window.Choose("rdbHID");
-        window.Type("txtKey", "user-key");
-        window.Click("btnConnectHID");
-        window.Click("btnGetErrorH");
-        return window;
-    }
-
     private static FormDriver ConnectedTiny()
     {
         FormDriver window = new FormDriver().ConnectTiny();
@@ -25,7 +15,7 @@ public class SingleTests
     public void FirstTinyHIDConnectsTheLockWithTheKey()
     {
         FormDriver.PlugIn(PluggedLocks.TinyHID, "A");
-        using (FormDriver window = ConnectedHID())
+        using (FormDriver window = new FormDriver().ConnectHID())
         {
             window.AssertCode("lblErrorH1", 0);
             Assert.True(window.Enabled("grbGetHID"));
@@ -39,7 +29,7 @@ public class SingleTests
         FormDriver.PlugIn(PluggedLocks.TinyHID, "A");
         FormDriver.PlugIn(PluggedLocks.TinyHID, "X").UserKey = "other-key";
         FormDriver.PlugIn(PluggedLocks.TinyHID, "B");
-        using (FormDriver window = ConnectedHID())
+        using (FormDriver window = new FormDriver().ConnectHID())
         {
             window.Click("btnNextTinyH");
             window.Click("btnGetErrorHN");
@@ -57,7 +47,7 @@ public class SingleTests
     public void HIDGetShowsEachItem()
     {
         FormDriver.PlugIn(PluggedLocks.TinyHID, "A");
-        using (FormDriver window = ConnectedHID())
+        using (FormDriver window = new FormDriver().ConnectHID())
         {
             window.AssertGetShowsEachItem("cmbGetHID", "txtGetValueHID");
         }
@@ -67,7 +57,7 @@ public class SingleTests
     public void HIDSetWritesDataCounterAndTimer()
     {
         SimulatedLock plugged = FormDriver.PlugIn(PluggedLocks.TinyHID, "A");
-        using (FormDriver window = ConnectedHID())
+        using (FormDriver window = new FormDriver().ConnectHID())
         {
             window.AssertSetWrites("cmbSetHID", "txtSetValueHID", "btnSetHID", "cmbGetHID", "txtGetValueHID", "hid data", "45", "368");
             Assert.Equal(45, plugged.Counter);
@@ -78,7 +68,7 @@ public class SingleTests
     public void HIDDisconnectLeavesNoLockToRead()
     {
         FormDriver.PlugIn(PluggedLocks.TinyHID, "A");
-        using (FormDriver window = ConnectedHID())
+        using (FormDriver window = new FormDriver().ConnectHID())
         {
             window.Click("btnDisconect");
             window.Pick("cmbGetHID", 0);
