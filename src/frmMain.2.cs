@@ -196,24 +196,22 @@ namespace MultiSample
         {
             // The indexes must match the order of the items in cmbSetItem and in
             // cmbSetItem_SelectedIndexChanged. With no selection (-1), nothing is written.
+            int lIntValue;
             if (cmbSetItem.SelectedIndex == 0)
             {
                 axTinyPlusCtrl1.SetTPlusData(EnumTPlusData.TYPLUS_DATAPARTITION, txtSetValue.Text);
             }
 
-            if (cmbSetItem.SelectedIndex == 1)
+            if (cmbSetItem.SelectedIndex == 1 && TryReadWholeNumber(txtSetValue, lblErrorP1, out lIntValue))
             {
-                // Convert.ToInt32 throws FormatException on empty or non-numeric text and
-                // OverflowException outside the Int32 range. Nothing here catches either, so bad
-                // input ends the click with an unhandled exception.
-                axTinyPlusCtrl1.SetTPlusData(EnumTPlusData.TYPLUS_COUNTER, System.Convert.ToInt32(txtSetValue.Text));
+                // Empty, non-numeric or out-of-range text writes nothing and is shown on lblErrorP1.
+                axTinyPlusCtrl1.SetTPlusData(EnumTPlusData.TYPLUS_COUNTER, lIntValue);
             }
 
-            if (cmbSetItem.SelectedIndex == 2)
+            if (cmbSetItem.SelectedIndex == 2 && TryReadWholeNumber(txtSetValue, lblErrorP1, out lIntValue))
             {
-                // Takes the same integer parse as the Counter branch, with the same exceptions on
-                // empty, non-numeric or out-of-range text.
-                axTinyPlusCtrl1.SetTPlusData(EnumTPlusData.TYPLUS_TIMER, System.Convert.ToInt32(txtSetValue.Text));
+                // Takes the same integer parse as the Counter branch.
+                axTinyPlusCtrl1.SetTPlusData(EnumTPlusData.TYPLUS_TIMER, lIntValue);
             }
         }
 

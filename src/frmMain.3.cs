@@ -100,18 +100,18 @@ namespace MultiSample
 
         /// <summary>
         /// Index order follows cmbSetHID: DataPartition, Counter, Timer. The data area is sent as
-        /// text. Counter and Timer go through Convert.ToInt32, which throws FormatException on
-        /// non-numeric or empty text and OverflowException outside the Int32 range.
+        /// text. Counter and Timer must read as an Int32; other text writes nothing and is shown
+        /// on lblErrorH1.
         /// </summary>
         private void btnSetHID_Click(object sender, EventArgs e)
         {
-            
+            int lIntValue;
             if (cmbSetHID.SelectedIndex == 0)
                 axTiny1.SetDataPartitionHID(txtSetValueHID.Text );
-            if (cmbSetHID.SelectedIndex == 1)
-                axTiny1.SetCounterHID(Convert.ToInt32( txtSetValueHID.Text));
-            if (cmbSetHID.SelectedIndex == 2)
-                axTiny1.SetTimerHID( Convert.ToInt32(txtSetValueHID.Text));
+            if (cmbSetHID.SelectedIndex == 1 && TryReadWholeNumber(txtSetValueHID, lblErrorH1, out lIntValue))
+                axTiny1.SetCounterHID(lIntValue);
+            if (cmbSetHID.SelectedIndex == 2 && TryReadWholeNumber(txtSetValueHID, lblErrorH1, out lIntValue))
+                axTiny1.SetTimerHID(lIntValue);
         }
 
         private void btnDisconect_Click(object sender, EventArgs e)
@@ -200,18 +200,19 @@ namespace MultiSample
 
         /// <summary>
         /// A write happens only while the error code is 0, so a failed connection makes this button
-        /// do nothing. The Int32 conversion rules are the same as for the HID Set.
+        /// do nothing. The Int32 rules are the same as for the HID Set, shown on lblErrorT1.
         /// </summary>
         private void btnSetT_Click(object sender, EventArgs e)
         {
+            int lIntValue;
             if (axTiny1.TinyErrCode == 0)
             {
                 if (cmbSetT.SelectedIndex == 0)
                     axTiny1.DataPartition  = txtSetValueT.Text ;
-                if (cmbSetT.SelectedIndex == 1)
-                   axTiny1.Counter =Convert.ToInt32( txtSetValueT.Text );
-                if (cmbSetT.SelectedIndex == 2)
-                    axTiny1.Timer =  Convert.ToInt32(txtSetValueT.Text);
+                if (cmbSetT.SelectedIndex == 1 && TryReadWholeNumber(txtSetValueT, lblErrorT1, out lIntValue))
+                   axTiny1.Counter = lIntValue;
+                if (cmbSetT.SelectedIndex == 2 && TryReadWholeNumber(txtSetValueT, lblErrorT1, out lIntValue))
+                    axTiny1.Timer = lIntValue;
             }
         }
 
@@ -276,17 +277,18 @@ namespace MultiSample
         }
 
         /// <summary>
-        /// Index order follows cmbSetServer. Counter and Timer must parse as Int32, or Convert
-        /// throws before anything is sent.
+        /// Index order follows cmbSetServer. Counter and Timer must parse as Int32, or nothing is
+        /// sent and lblErrorServerP says so.
         /// </summary>
         private void btnSetServer_Click(object sender, EventArgs e)
         {
+            int lIntValue;
             if (cmbSetServer.SelectedIndex == 0)
                 axTinyPlusCtrl1.SetTPlusData(TINYLib.EnumTPlusData.TYPLUS_DATAPARTITION  ,txtSetValueServer.Text );
-            if (cmbSetServer.SelectedIndex == 1)
-                axTinyPlusCtrl1.SetTPlusData(TINYLib.EnumTPlusData.TYPLUS_COUNTER,  Convert.ToInt32(txtSetValueServer.Text));
-            if (cmbSetServer.SelectedIndex == 2)
-                axTinyPlusCtrl1.SetTPlusData(TINYLib.EnumTPlusData.TYPLUS_TIMER,   Convert.ToInt32(txtSetValueServer.Text));
+            if (cmbSetServer.SelectedIndex == 1 && TryReadWholeNumber(txtSetValueServer, lblErrorServerP, out lIntValue))
+                axTinyPlusCtrl1.SetTPlusData(TINYLib.EnumTPlusData.TYPLUS_COUNTER, lIntValue);
+            if (cmbSetServer.SelectedIndex == 2 && TryReadWholeNumber(txtSetValueServer, lblErrorServerP, out lIntValue))
+                axTinyPlusCtrl1.SetTPlusData(TINYLib.EnumTPlusData.TYPLUS_TIMER, lIntValue);
            
         }
 

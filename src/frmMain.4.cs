@@ -114,24 +114,37 @@ namespace MultiSample
         /// </summary>
         private void btnSetServerT_Click(object sender, EventArgs e)
         {
+            int lIntValue;
             if (axTiny1.TinyErrCode == 0)
             {
                 if (cmbSetServerT.SelectedIndex == 0)
                 {
                     axTiny1.DataPartition = txtSetValueServerT.Text;
                 }
-                if (cmbSetServerT.SelectedIndex == 1)
+                if (cmbSetServerT.SelectedIndex == 1 && TryReadWholeNumber(txtSetValueServerT, lblErrorServerT1, out lIntValue))
                 {
-                    // Convert.ToInt32 throws FormatException on empty or non-numeric text and
-                    // OverflowException outside Int32 range, for example "2147483648". The
-                    // exception is not caught here.
-                    axTiny1.Counter = System.Convert.ToInt32(txtSetValueServerT.Text);
+                    // Empty, non-numeric or out-of-range text, for example "2147483648", writes
+                    // nothing and is shown on lblErrorServerT1.
+                    axTiny1.Counter = lIntValue;
                 }
-                if (cmbSetServerT.SelectedIndex == 2)
+                if (cmbSetServerT.SelectedIndex == 2 && TryReadWholeNumber(txtSetValueServerT, lblErrorServerT1, out lIntValue))
                 {
-                    axTiny1.Timer = System.Convert.ToInt32(txtSetValueServerT.Text);
+                    axTiny1.Timer = lIntValue;
                 }
             }
+        }
+
+        /// <summary>
+        /// Reads box as the Int32 that Counter and Timer take. On empty, non-numeric or out-of-range
+        /// text, lbl asks for a whole number in red and this returns false, so nothing is written.
+        /// </summary>
+        private bool TryReadWholeNumber(TextBox box, Label lbl, out int value)
+        {
+            if (int.TryParse(box.Text, out value))
+                return true;
+            lbl.Text = "مقدار را به صورت عدد صحیح وارد نمایید";
+            lbl.ForeColor = Color.Red;
+            return false;
         }
 
         /// <summary>

@@ -1,4 +1,3 @@
-using System;
 using System.Collections.Generic;
 using System.Drawing;
 using System.Reflection;
@@ -83,19 +82,6 @@ public class ErrorRuleTests
             Assert.Equal("not written", window.Text("txtSetValueT"));
             window.Click("btnSetT");
             Assert.Equal("data of A", plugged.Data);
-        }
-    }
-
-    [Fact]
-    public void CounterIsWrittenThroughConvertToInt32()
-    {
-        SimulatedLock plugged = FormDriver.PlugIn(PluggedLocks.TinyHID, "A");
-        using (FormDriver window = new FormDriver().ConnectHID())
-        {
-            window.Pick("cmbSetHID", 1);
-            window.Type("txtSetValueHID", "12x");
-            Assert.Throws<FormatException>(() => window.Click("btnSetHID"));
-            Assert.Equal(42, plugged.Counter);
         }
     }
 
