@@ -86,6 +86,20 @@ public class ErrorRuleTests
     }
 
     [Fact]
+    public void CounterThatIsNotAWholeNumberIsNotWritten()
+    {
+        SimulatedLock plugged = FormDriver.PlugIn(PluggedLocks.TinyHID, "A");
+        using (FormDriver window = new FormDriver().ConnectHID())
+        {
+            window.Pick("cmbSetHID", 1);
+            window.Type("txtSetValueHID", "12x");
+            window.Click("btnSetHID");
+            Assert.Equal("مقدار را به صورت عدد صحیح وارد نمایید", window.Text("lblErrorH1"));
+            Assert.Equal(42, plugged.Counter);
+        }
+    }
+
+    [Fact]
     public void FirstSearchGivesOneWithNoLockAndTwoWithTheWrongKey()
     {
         using (FormDriver window = new FormDriver())

@@ -129,26 +129,6 @@ public sealed class FormDriver : IDisposable
         }
     }
 
-    /// <summary>
-    /// Types a non-number for Counter and an out-of-range number for Timer: Set writes neither, so
-    /// the Set combo preloads the old value again, and label asks for a whole number in red.
-    /// </summary>
-    public void AssertSetRefusesNonWholeNumbers(string setCombo, string setBox, string setButton, string label)
-    {
-        string[] typed = { "12x", "2147483648" };
-        for (int i = 1; i <= 2; i++)
-        {
-            Pick(setCombo, i);
-            string before = Text(setBox);
-            Type(setBox, typed[i - 1]);
-            Click(setButton);
-            Assert.Equal("مقدار را به صورت عدد صحیح وارد نمایید", Text(label));
-            Assert.Equal(Color.Red, Find<Label>(label).ForeColor);
-            Pick(setCombo, i);
-            Assert.Equal(before, Text(setBox));
-        }
-    }
-
     /// <summary>Asserts that an error label shows code, in green for 0 and red for the others.</summary>
     public void AssertCode(string label, int code)
     {

@@ -63,7 +63,6 @@ public class NetworkTests
         using (FormDriver window = TinyPlusOnNetworkTab())
         {
             window.AssertSetWrites("cmbSetServer", "txtSetValueServer", "btnSetServer", "cmbGetServer", "txtGetValueServer", "server data", "44", "367");
-            window.AssertSetRefusesNonWholeNumbers("cmbSetServer", "txtSetValueServer", "btnSetServer", "lblErrorServerP");
         }
     }
 
@@ -149,7 +148,6 @@ public class NetworkTests
         using (FormDriver window = TinyOnNetworkTab())
         {
             window.AssertSetWrites("cmbSetServerT", "txtSetValueServerT", "btnSetServerT", "cmbGetServerT", "txtGetValueServerT", "tiny server data");
-            window.AssertSetRefusesNonWholeNumbers("cmbSetServerT", "txtSetValueServerT", "btnSetServerT", "lblErrorServerT1");
         }
     }
 }

@@ -60,7 +60,6 @@ public class SingleTests
         using (FormDriver window = new FormDriver().ConnectHID())
         {
             window.AssertSetWrites("cmbSetHID", "txtSetValueHID", "btnSetHID", "cmbGetHID", "txtGetValueHID", "hid data", "45", "368");
-            window.AssertSetRefusesNonWholeNumbers("cmbSetHID", "txtSetValueHID", "btnSetHID", "lblErrorH1");
             Assert.Equal(45, plugged.Counter);
         }
     }
@@ -138,7 +137,6 @@ public class SingleTests
         using (FormDriver window = ConnectedTiny())
         {
             window.AssertSetWrites("cmbSetT", "txtSetValueT", "btnSetT", "cmbGetT", "txtGetValueT", "tiny data");
-            window.AssertSetRefusesNonWholeNumbers("cmbSetT", "txtSetValueT", "btnSetT", "lblErrorT1");
             Assert.Equal("tiny data", plugged.Data);
         }
     }

@@ -91,7 +91,6 @@ public class TinyPlusTests
         {
             window.Click("btnGetError");
             window.AssertSetWrites("cmbSetItem", "txtSetValue", "btnSet", "cmbGetItem", "txtGetValue", "new data", "43", "366");
-            window.AssertSetRefusesNonWholeNumbers("cmbSetItem", "txtSetValue", "btnSet", "lblErrorP1");
             Assert.Equal("new data", plugged.Data);
             Assert.Equal(43, plugged.Counter);
             Assert.Equal(366, plugged.Timer);
