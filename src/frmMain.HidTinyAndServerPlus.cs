@@ -292,7 +292,7 @@ namespace MultiSample
            
         }
 
-        private void tnDisconnectServer_Click(object sender, EventArgs e)
+        private void btnDisconnectServer_Click(object sender, EventArgs e)
         {
             axTinyPlusCtrl1.DisconnectFromTPlus();
         }

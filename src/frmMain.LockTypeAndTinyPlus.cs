@@ -10,7 +10,7 @@ namespace MultiSample
         /// three blocks must stay identical to the matching CheckedChanged handlers, and if no
         /// radio button is checked, the designer state stays as it is.
         /// </summary>
-        private void pnlTiny_Load(object sender, System.EventArgs e)
+        private void frmMain_Load(object sender, System.EventArgs e)
         {
             if (rdbTinyP.Checked == true)
             {
@@ -52,7 +52,7 @@ namespace MultiSample
         /// CheckedChanged fires on both the button losing and the button gaining the check. The
         /// Checked test makes sure only the newly selected type changes the layout.
         /// </summary>
-        private void radioButton1_CheckedChanged(object sender, EventArgs e)
+        private void rdbTinyP_CheckedChanged(object sender, EventArgs e)
         {
             if (rdbTinyP.Checked == true)
             {

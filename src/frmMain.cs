@@ -218,7 +218,7 @@ namespace MultiSample
             this.rdbTinyP.TabStop = true;
             this.rdbTinyP.Text = "Tiny  +";
             this.rdbTinyP.UseVisualStyleBackColor = true;
-            this.rdbTinyP.CheckedChanged += new System.EventHandler(this.radioButton1_CheckedChanged);
+            this.rdbTinyP.CheckedChanged += new System.EventHandler(this.rdbTinyP_CheckedChanged);
             // 
             // rdbHID
             // 
@@ -382,7 +382,7 @@ namespace MultiSample
             this.btnDisconnectServer.TabIndex = 19;
             this.btnDisconnectServer.Text = "Disconnect";
             this.btnDisconnectServer.UseVisualStyleBackColor = true;
-            this.btnDisconnectServer.Click += new System.EventHandler(this.tnDisconnectServer_Click);
+            this.btnDisconnectServer.Click += new System.EventHandler(this.btnDisconnectServer_Click);
             // 
             // txtUserKeyServerP
             // 
@@ -1920,7 +1920,7 @@ namespace MultiSample
             this.Controls.Add(this.tbcntrlMain);
             this.Name = "frmMain";
             this.Text = "Form1";
-            this.Load += new System.EventHandler(this.pnlTiny_Load);
+            this.Load += new System.EventHandler(this.frmMain_Load);
             ((System.ComponentModel.ISupportInitialize)(this.axTinyPlusCtrl1)).EndInit();
             this.tbpNtwork.ResumeLayout(false);
             this.pnlServerPlus.ResumeLayout(false);
