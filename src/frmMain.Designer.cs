@@ -24,10 +24,10 @@ namespace MultiSample
         private System.Windows.Forms.RadioButton rdbHID;
         private System.Windows.Forms.RadioButton rdbTiny;
         private AxTINYLib.AxTinyPlusCtrl axTinyPlusCtrl1;
-        private System.Windows.Forms.TabPage tbpNtwork;
+        private System.Windows.Forms.TabPage tbpNetwork;
         private System.Windows.Forms.TabPage tbpSingle;
         private System.Windows.Forms.Panel pnlTHID;
-        private System.Windows.Forms.Button btnDisconect;
+        private System.Windows.Forms.Button btnDisconnectHID;
         private System.Windows.Forms.Label label14;
         private System.Windows.Forms.GroupBox grbSetHID;
         private System.Windows.Forms.Button btnSetHID;
@@ -48,7 +48,7 @@ namespace MultiSample
         private System.Windows.Forms.Panel pnlT;
         private System.Windows.Forms.Panel pnlTinyP;
         private System.Windows.Forms.Label label1;
-        private System.Windows.Forms.Button button4;
+        private System.Windows.Forms.Button btnDisconnectP;
         private System.Windows.Forms.Label label2;
         private System.Windows.Forms.Label label3;
         private System.Windows.Forms.Button btnQuery;
@@ -119,7 +119,7 @@ namespace MultiSample
         private System.Windows.Forms.Label lblErrorT2;
         private System.Windows.Forms.Button btnGetErrorNextT;
         private System.Windows.Forms.Button btnShowInfo;
-        private System.Windows.Forms.Button btnGtErrorT;
+        private System.Windows.Forms.Button btnGetErrorT;
         private System.Windows.Forms.Label label36;
         private System.Windows.Forms.Label label35;
         private System.Windows.Forms.Label label34;

@@ -114,7 +114,7 @@ namespace MultiSample
                 axTiny1.SetTimerHID(lIntValue);
         }
 
-        private void btnDisconect_Click(object sender, EventArgs e)
+        private void btnDisconnectHID_Click(object sender, EventArgs e)
         {
             axTiny1.DisconnectFromTinyHID();
         }
@@ -125,7 +125,7 @@ namespace MultiSample
             axTiny1.Initialize = true;
         }
 
-        private void btnGtErrorT_Click(object sender, EventArgs e)
+        private void btnGetErrorT_Click(object sender, EventArgs e)
         {
             string _ErrorCode = Convert.ToString(axTiny1.TinyErrCode);
             ErrorShow(grbGetT, grbSetT, _ErrorCode, lblErrorT1);

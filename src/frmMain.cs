@@ -21,7 +21,7 @@ namespace MultiSample
             this.rdbHID = new System.Windows.Forms.RadioButton();
             this.rdbTiny = new System.Windows.Forms.RadioButton();
             this.axTinyPlusCtrl1 = new AxTINYLib.AxTinyPlusCtrl();
-            this.tbpNtwork = new System.Windows.Forms.TabPage();
+            this.tbpNetwork = new System.Windows.Forms.TabPage();
             this.pnlServerPlus = new System.Windows.Forms.Panel();
             this.groupBox4 = new System.Windows.Forms.GroupBox();
             this.label60 = new System.Windows.Forms.Label();
@@ -97,7 +97,7 @@ namespace MultiSample
             this.lblErrorT2 = new System.Windows.Forms.Label();
             this.btnGetErrorNextT = new System.Windows.Forms.Button();
             this.btnShowInfo = new System.Windows.Forms.Button();
-            this.btnGtErrorT = new System.Windows.Forms.Button();
+            this.btnGetErrorT = new System.Windows.Forms.Button();
             this.btnInitialize = new System.Windows.Forms.Button();
             this.label23 = new System.Windows.Forms.Label();
             this.lblErrorT1 = new System.Windows.Forms.Label();
@@ -129,7 +129,7 @@ namespace MultiSample
             this.lblErrorP2 = new System.Windows.Forms.Label();
             this.btnFindNextP = new System.Windows.Forms.Button();
             this.label1 = new System.Windows.Forms.Label();
-            this.button4 = new System.Windows.Forms.Button();
+            this.btnDisconnectP = new System.Windows.Forms.Button();
             this.label2 = new System.Windows.Forms.Label();
             this.label3 = new System.Windows.Forms.Label();
             this.txtSafe1 = new System.Windows.Forms.TextBox();
@@ -153,7 +153,7 @@ namespace MultiSample
             this.grbHID = new System.Windows.Forms.GroupBox();
             this.label62 = new System.Windows.Forms.Label();
             this.label36 = new System.Windows.Forms.Label();
-            this.btnDisconect = new System.Windows.Forms.Button();
+            this.btnDisconnectHID = new System.Windows.Forms.Button();
             this.label35 = new System.Windows.Forms.Label();
             this.label34 = new System.Windows.Forms.Label();
             this.label33 = new System.Windows.Forms.Label();
@@ -180,7 +180,7 @@ namespace MultiSample
             this.tbcntrlMain = new System.Windows.Forms.TabControl();
             this.axTiny1 = new AxTINYLib.AxTiny();
             ((System.ComponentModel.ISupportInitialize)(this.axTinyPlusCtrl1)).BeginInit();
-            this.tbpNtwork.SuspendLayout();
+            this.tbpNetwork.SuspendLayout();
             this.pnlServerPlus.SuspendLayout();
             this.groupBox4.SuspendLayout();
             this.grbGetServer.SuspendLayout();
@@ -252,17 +252,17 @@ namespace MultiSample
             this.axTinyPlusCtrl1.TabIndex = 5;
             this.axTinyPlusCtrl1.Visible = false;
             // 
-            // tbpNtwork
+            // tbpNetwork
             // 
-            this.tbpNtwork.Controls.Add(this.pnlServerPlus);
-            this.tbpNtwork.Controls.Add(this.pnlServerHID);
-            this.tbpNtwork.Location = new System.Drawing.Point(4, 22);
-            this.tbpNtwork.Name = "tbpNtwork";
-            this.tbpNtwork.Padding = new System.Windows.Forms.Padding(3);
-            this.tbpNtwork.Size = new System.Drawing.Size(629, 459);
-            this.tbpNtwork.TabIndex = 1;
-            this.tbpNtwork.Text = "Network";
-            this.tbpNtwork.UseVisualStyleBackColor = true;
+            this.tbpNetwork.Controls.Add(this.pnlServerPlus);
+            this.tbpNetwork.Controls.Add(this.pnlServerHID);
+            this.tbpNetwork.Location = new System.Drawing.Point(4, 22);
+            this.tbpNetwork.Name = "tbpNetwork";
+            this.tbpNetwork.Padding = new System.Windows.Forms.Padding(3);
+            this.tbpNetwork.Size = new System.Drawing.Size(629, 459);
+            this.tbpNetwork.TabIndex = 1;
+            this.tbpNetwork.Text = "Network";
+            this.tbpNetwork.UseVisualStyleBackColor = true;
             // 
             // pnlServerPlus
             // 
@@ -945,7 +945,7 @@ namespace MultiSample
             this.grbT.Controls.Add(this.lblErrorT2);
             this.grbT.Controls.Add(this.btnGetErrorNextT);
             this.grbT.Controls.Add(this.btnShowInfo);
-            this.grbT.Controls.Add(this.btnGtErrorT);
+            this.grbT.Controls.Add(this.btnGetErrorT);
             this.grbT.Controls.Add(this.btnInitialize);
             this.grbT.Controls.Add(this.label23);
             this.grbT.Controls.Add(this.lblErrorT1);
@@ -1053,15 +1053,15 @@ namespace MultiSample
             this.btnShowInfo.UseVisualStyleBackColor = true;
             this.btnShowInfo.Click += new System.EventHandler(this.btnShowInfo_Click);
             // 
-            // btnGtErrorT
+            // btnGetErrorT
             // 
-            this.btnGtErrorT.Location = new System.Drawing.Point(23, 49);
-            this.btnGtErrorT.Name = "btnGtErrorT";
-            this.btnGtErrorT.Size = new System.Drawing.Size(91, 23);
-            this.btnGtErrorT.TabIndex = 13;
-            this.btnGtErrorT.Text = "Get Tiny Error";
-            this.btnGtErrorT.UseVisualStyleBackColor = true;
-            this.btnGtErrorT.Click += new System.EventHandler(this.btnGtErrorT_Click);
+            this.btnGetErrorT.Location = new System.Drawing.Point(23, 49);
+            this.btnGetErrorT.Name = "btnGetErrorT";
+            this.btnGetErrorT.Size = new System.Drawing.Size(91, 23);
+            this.btnGetErrorT.TabIndex = 13;
+            this.btnGetErrorT.Text = "Get Tiny Error";
+            this.btnGetErrorT.UseVisualStyleBackColor = true;
+            this.btnGetErrorT.Click += new System.EventHandler(this.btnGetErrorT_Click);
             // 
             // btnInitialize
             // 
@@ -1242,7 +1242,7 @@ namespace MultiSample
             this.pnlTinyP.Controls.Add(this.label38);
             this.pnlTinyP.Controls.Add(this.groupBox2);
             this.pnlTinyP.Controls.Add(this.label1);
-            this.pnlTinyP.Controls.Add(this.button4);
+            this.pnlTinyP.Controls.Add(this.btnDisconnectP);
             this.pnlTinyP.Controls.Add(this.label2);
             this.pnlTinyP.Controls.Add(this.label3);
             this.pnlTinyP.Controls.Add(this.txtSafe1);
@@ -1391,16 +1391,16 @@ namespace MultiSample
             this.label1.TabIndex = 0;
             this.label1.Text = "SafeKey 1 :";
             // 
-            // button4
+            // btnDisconnectP
             // 
-            this.button4.ForeColor = System.Drawing.Color.Red;
-            this.button4.Location = new System.Drawing.Point(428, 370);
-            this.button4.Name = "button4";
-            this.button4.Size = new System.Drawing.Size(103, 23);
-            this.button4.TabIndex = 15;
-            this.button4.Text = "Disconnect";
-            this.button4.UseVisualStyleBackColor = true;
-            this.button4.Click += new System.EventHandler(this.DisconnectPlus_Click);
+            this.btnDisconnectP.ForeColor = System.Drawing.Color.Red;
+            this.btnDisconnectP.Location = new System.Drawing.Point(428, 370);
+            this.btnDisconnectP.Name = "btnDisconnectP";
+            this.btnDisconnectP.Size = new System.Drawing.Size(103, 23);
+            this.btnDisconnectP.TabIndex = 15;
+            this.btnDisconnectP.Text = "Disconnect";
+            this.btnDisconnectP.UseVisualStyleBackColor = true;
+            this.btnDisconnectP.Click += new System.EventHandler(this.DisconnectPlus_Click);
             // 
             // label2
             // 
@@ -1604,7 +1604,7 @@ namespace MultiSample
             // 
             this.grbHID.Controls.Add(this.label62);
             this.grbHID.Controls.Add(this.label36);
-            this.grbHID.Controls.Add(this.btnDisconect);
+            this.grbHID.Controls.Add(this.btnDisconnectHID);
             this.grbHID.Controls.Add(this.label35);
             this.grbHID.Controls.Add(this.label34);
             this.grbHID.Controls.Add(this.label33);
@@ -1642,16 +1642,16 @@ namespace MultiSample
             this.label36.TabIndex = 16;
             this.label36.Text = "4-";
             // 
-            // btnDisconect
+            // btnDisconnectHID
             // 
-            this.btnDisconect.ForeColor = System.Drawing.Color.Red;
-            this.btnDisconect.Location = new System.Drawing.Point(481, 349);
-            this.btnDisconect.Name = "btnDisconect";
-            this.btnDisconect.Size = new System.Drawing.Size(103, 23);
-            this.btnDisconect.TabIndex = 15;
-            this.btnDisconect.Text = "Disconnect";
-            this.btnDisconect.UseVisualStyleBackColor = true;
-            this.btnDisconect.Click += new System.EventHandler(this.btnDisconect_Click);
+            this.btnDisconnectHID.ForeColor = System.Drawing.Color.Red;
+            this.btnDisconnectHID.Location = new System.Drawing.Point(481, 349);
+            this.btnDisconnectHID.Name = "btnDisconnectHID";
+            this.btnDisconnectHID.Size = new System.Drawing.Size(103, 23);
+            this.btnDisconnectHID.TabIndex = 15;
+            this.btnDisconnectHID.Text = "Disconnect";
+            this.btnDisconnectHID.UseVisualStyleBackColor = true;
+            this.btnDisconnectHID.Click += new System.EventHandler(this.btnDisconnectHID_Click);
             // 
             // label35
             // 
@@ -1890,7 +1890,7 @@ namespace MultiSample
             // tbcntrlMain
             // 
             this.tbcntrlMain.Controls.Add(this.tbpSingle);
-            this.tbcntrlMain.Controls.Add(this.tbpNtwork);
+            this.tbcntrlMain.Controls.Add(this.tbpNetwork);
             this.tbcntrlMain.Location = new System.Drawing.Point(64, 12);
             this.tbcntrlMain.Name = "tbcntrlMain";
             this.tbcntrlMain.Padding = new System.Drawing.Point(3, 3);
@@ -1922,7 +1922,7 @@ namespace MultiSample
             this.Text = "Form1";
             this.Load += new System.EventHandler(this.frmMain_Load);
             ((System.ComponentModel.ISupportInitialize)(this.axTinyPlusCtrl1)).EndInit();
-            this.tbpNtwork.ResumeLayout(false);
+            this.tbpNetwork.ResumeLayout(false);
             this.pnlServerPlus.ResumeLayout(false);
             this.groupBox4.ResumeLayout(false);
             this.groupBox4.PerformLayout();

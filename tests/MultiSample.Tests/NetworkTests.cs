@@ -11,7 +11,7 @@ public class NetworkTests
     {
         FormDriver.PlugIn(PluggedLocks.TinyPlus, "A");
         FormDriver window = new FormDriver().ConnectTinyPlus();
-        window.ShowTab("tbpNtwork");
+        window.ShowTab("tbpNetwork");
         window.Click("btnGetErrorServer");
         window.AssertCode("lblErrorServerP", 0);
         return window;
@@ -21,7 +21,7 @@ public class NetworkTests
     {
         FormDriver.PlugIn(PluggedLocks.Tiny, "A");
         FormDriver window = new FormDriver().ConnectTiny();
-        window.ShowTab("tbpNtwork");
+        window.ShowTab("tbpNetwork");
         window.Click("btnErrorT1");
         window.AssertCode("lblErrorServerT1", 0);
         return window;
@@ -32,7 +32,7 @@ public class NetworkTests
     {
         using (FormDriver window = new FormDriver())
         {
-            window.ShowTab("tbpNtwork");
+            window.ShowTab("tbpNetwork");
             window.Type("txtUserKeyServerP", "rw-key");
             string[] addresses = { "127.0.0.1", "abc" };
             int[] codes = { 6, 5 };
@@ -95,7 +95,7 @@ public class NetworkTests
         using (FormDriver window = new FormDriver())
         {
             window.Choose("rdbTiny");
-            window.ShowTab("tbpNtwork");
+            window.ShowTab("tbpNetwork");
             window.Type("txtServerIPT", "127.0.0.1");
             window.Click("btnServerIPT");
             window.Click("btnNetworkInit");
@@ -113,7 +113,7 @@ public class NetworkTests
         {
             window.Choose("rdbTiny");
             window.Click("btnInitialize");
-            window.ShowTab("tbpNtwork");
+            window.ShowTab("tbpNetwork");
             window.Type("txtUserKeyServerT", "user-key");
             window.Click("btnUserKeyServerT");
             window.Click("btnErrorTServer");

@@ -70,7 +70,7 @@ public class SingleTests
         FormDriver.PlugIn(PluggedLocks.TinyHID, "A");
         using (FormDriver window = new FormDriver().ConnectHID())
         {
-            window.Click("btnDisconect");
+            window.Click("btnDisconnectHID");
             window.Pick("cmbGetHID", 0);
             Assert.Equal("", window.Text("txtGetValueHID"));
             window.Click("btnGetErrorH");
@@ -86,7 +86,7 @@ public class SingleTests
         {
             window.Choose("rdbTiny");
             window.Click("btnInitialize");
-            window.Click("btnGtErrorT");
+            window.Click("btnGetErrorT");
             window.AssertCode("lblErrorT1", 0);
             Assert.True(window.Enabled("grbGetT"));
         }

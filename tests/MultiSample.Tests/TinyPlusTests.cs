@@ -28,7 +28,7 @@ public class TinyPlusTests
                 {
                     Assert.Equal(type.Single[c] == '1', window.Find<System.Windows.Forms.Control>(single[c]).Visible);
                 }
-                window.ShowTab("tbpNtwork");
+                window.ShowTab("tbpNetwork");
                 for (int c = 0; c < network.Length; c++)
                 {
                     System.Windows.Forms.Control control = window.Find<System.Windows.Forms.Control>(network[c]);
@@ -113,7 +113,7 @@ public class TinyPlusTests
             Assert.Matches("^[0-9A-F]{20}$", window.Text("lblQuery"));
             Assert.NotEqual(answerA, window.Text("lblQuery"));
 
-            window.Click("button4");
+            window.Click("btnDisconnectP");
             window.Click("btnQuery");
             window.AssertCode("lblQuery", 1);
         }
@@ -126,7 +126,7 @@ public class TinyPlusTests
         using (FormDriver window = new FormDriver().ConnectTinyPlus())
         {
             window.Click("btnGetError");
-            window.Click("button4");
+            window.Click("btnDisconnectP");
             window.Pick("cmbGetItem", 0);
             Assert.Equal("", window.Text("txtGetValue"));
             window.Click("btnGetError");
