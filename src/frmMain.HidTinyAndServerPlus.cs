@@ -26,8 +26,8 @@ namespace MultiSample
 
             // Reads whatever error code the control holds from its last call, so this reports on
             // the most recent HID call, whichever button made it.
-            string _ErrorCode = Convert.ToString(axTiny1.TinyErrCode);
-            ErrorShow(grbGetHID, grbSetHID, _ErrorCode, lblErrorH1);
+            string lStrError = Convert.ToString(axTiny1.TinyErrCode);
+            ErrorShow(grbGetHID, grbSetHID, lStrError, lblErrorH1);
             
 
 
@@ -46,8 +46,8 @@ namespace MultiSample
 
         private void btnGetErrorHN_Click(object sender, EventArgs e)
         {
-            string _ErrorCode = Convert.ToString(axTiny1.TinyErrCode);
-            ErrorShow(grbGetHID, grbSetHID, _ErrorCode, lblErrorH2);
+            string lStrError = Convert.ToString(axTiny1.TinyErrCode);
+            ErrorShow(grbGetHID, grbSetHID, lStrError, lblErrorH2);
 
 
 
@@ -127,8 +127,8 @@ namespace MultiSample
 
         private void btnGetErrorT_Click(object sender, EventArgs e)
         {
-            string _ErrorCode = Convert.ToString(axTiny1.TinyErrCode);
-            ErrorShow(grbGetT, grbSetT, _ErrorCode, lblErrorT1);
+            string lStrError = Convert.ToString(axTiny1.TinyErrCode);
+            ErrorShow(grbGetT, grbSetT, lStrError, lblErrorT1);
         }
 
         private void btnSetKeyT_Click(object sender, EventArgs e)
@@ -148,8 +148,8 @@ namespace MultiSample
 
         private void btnGetErrorNextT_Click(object sender, EventArgs e)
         {
-            string _ErrorCode = Convert.ToString(axTiny1.TinyErrCode);
-            ErrorShow(grbGetT, grbSetT, _ErrorCode, lblErrorT2);
+            string lStrError = Convert.ToString(axTiny1.TinyErrCode);
+            ErrorShow(grbGetT, grbSetT, lStrError, lblErrorT2);
         }
 
         /// <summary>
@@ -158,9 +158,9 @@ namespace MultiSample
         /// </summary>
         private void cmbGetT_SelectedIndexChanged(object sender, EventArgs e)
         {
-            string _ErrorCode = Convert.ToString(axTiny1.TinyErrCode);
+            string lStrError = Convert.ToString(axTiny1.TinyErrCode);
             // The code is compared as a string, so it must be formatted exactly as "0".
-            if (_ErrorCode == "0")
+            if (lStrError == "0")
             {
 
                 if (cmbGetT.SelectedIndex == 0)
@@ -233,8 +233,8 @@ namespace MultiSample
         private void btnGetErrorServer_Click(object sender, EventArgs e)
         {
 
-            string _ErrorCode = Convert.ToString(axTinyPlusCtrl1.GetTPlusErrorCode());
-            ErrorShowPlus(grbGetServer, grbSetServer, _ErrorCode, lblErrorServerP);
+            string lStrError = Convert.ToString(axTinyPlusCtrl1.GetTPlusErrorCode());
+            ErrorShowPlus(grbGetServer, grbSetServer, lStrError, lblErrorServerP);
 
         }
 

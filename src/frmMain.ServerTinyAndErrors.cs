@@ -21,8 +21,8 @@ namespace MultiSample
         private void btnErrorT1_Click(object sender, EventArgs e)
         {
             // The code is converted to its decimal string because ErrorShow matches on strings.
-            string s = System.Convert.ToString(axTiny1.TinyErrCode);
-            ErrorShow(grbGetServerT, grbSetServerT, s, lblErrorServerT1);
+            string lStrError = System.Convert.ToString(axTiny1.TinyErrCode);
+            ErrorShow(grbGetServerT, grbSetServerT, lStrError, lblErrorServerT1);
         }
 
         private void btnUserKeyServerT_Click(object sender, EventArgs e)
@@ -37,8 +37,8 @@ namespace MultiSample
 
         private void btnErrorTServer_Click(object sender, EventArgs e)
         {
-            string s = System.Convert.ToString(axTiny1.TinyErrCode);
-            ErrorShow(grbGetServerT, grbSetServerT, s, lblErrorServerT2);
+            string lStrError = System.Convert.ToString(axTiny1.TinyErrCode);
+            ErrorShow(grbGetServerT, grbSetServerT, lStrError, lblErrorServerT2);
         }
 
         /// <summary>
@@ -48,10 +48,9 @@ namespace MultiSample
         /// </summary>
         private void cmbGetServerT_SelectedIndexChanged(object sender, EventArgs e)
         {
-            string s;
-            s = System.Convert.ToString(axTiny1.TinyErrCode);
+            string lStrError = System.Convert.ToString(axTiny1.TinyErrCode);
             // Comparing the string "0" is equivalent to the integer test used in the set handlers.
-            if (s == "0")
+            if (lStrError == "0")
             {
                if(cmbGetServerT.SelectedIndex==0)
                {
