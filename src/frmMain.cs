@@ -8,7 +8,7 @@ namespace MultiSample
 {
     public partial class frmMain : Form
     {
-        #region Methods
+        #region Windows Form Designer generated code
 
         /// <summary>
         /// ActiveX controls take their saved OcxState between BeginInit and EndInit; keep that
