@@ -6,7 +6,7 @@ using MultiSample;
 using TINYLib;
 using Xunit;
 
-/// <summary>The rules the jobs rest on: ErrorShow and ErrorShowPlus, the Tiny guards and the searches' codes.</summary>
+/// <summary>The rules the buttons rest on: ErrorShow and ErrorShowPlus, the Tiny guards and the searches' codes.</summary>
 public class ErrorRuleTests
 {
     [Theory]

@@ -2,8 +2,8 @@ using TINYLib;
 using Xunit;
 
 /// <summary>
-/// Jobs 18-28: the Network tab. The lock-server stand-in refuses; the Get, Set, Get Query and
-/// Disconnect jobs run on a lock connected through the Single tab with the same control.
+/// The Network tab. The lock-server stand-in refuses; the Get, Set, Get Query and
+/// Disconnect buttons run on a lock connected through the Single tab with the same control.
 /// </summary>
 public class NetworkTests
 {

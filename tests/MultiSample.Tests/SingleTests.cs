@@ -1,7 +1,7 @@
 using TINYLib;
 using Xunit;
 
-/// <summary>Jobs 8-17: the Single tab's HID and Tiny panels.</summary>
+/// <summary>The Single tab's HID and Tiny panels.</summary>
 public class SingleTests
 {
     private static FormDriver ConnectedTiny()

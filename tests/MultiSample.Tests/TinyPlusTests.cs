@@ -1,7 +1,7 @@
 using TINYLib;
 using Xunit;
 
-/// <summary>Jobs 1-7: the lock-type switch and the Single tab's Tiny + panel.</summary>
+/// <summary>The lock-type switch and the Single tab's Tiny + panel.</summary>
 public class TinyPlusTests
 {
     [Fact]
